@@ -7,21 +7,23 @@ namespace GalriNex.DebugUtilities
     {
         public static void WriteLine(string source)
         {
+            Debug.WriteLine(source);
         }
 
         public static void WriteLine(string source, Exception exception)
         {
+            Debug.WriteLine(exception, source);
         }
 
         public static void WriteLine(string source, Exception exception, object sourceObject)
         {
+            Debug.WriteLine(exception, source);
             try
             {
                 if (sourceObject != null)
                 {
-                    // ToString runs only for its side effects; the result is discarded and any
-                    // exception it throws is swallowed.
-                    sourceObject.ToString();
+                    // The object's text is written too; any exception its ToString throws is swallowed.
+                    Debug.WriteLine(sourceObject.ToString());
                 }
             }
             catch { }
@@ -29,6 +31,7 @@ namespace GalriNex.DebugUtilities
 
         public static void WriteLine(Exception exception)
         {
+            Debug.WriteLine(exception);
         }
 
         public static long GetCurrentProcessPrivateMemorySize64()

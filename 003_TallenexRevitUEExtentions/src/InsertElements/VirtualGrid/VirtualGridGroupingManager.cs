@@ -5,9 +5,6 @@ using Autodesk.Revit.DB.Mechanical;
 using Tallenex.RevitUE.Extentions.InsertElements.VirtualGrid.Grouping;
 using Tallenex.RevitUE.Extentions.InsertElements.Grouping;
 
-using GalriNex.MepUtils.MEPPipes;
-using GalriNex.ElementExtentions;
-using GalriNex.GlobalConstants.ConfigConstants;
 using GalriNex.Utilities;
 using GalriNex.DebugUtilities;
 

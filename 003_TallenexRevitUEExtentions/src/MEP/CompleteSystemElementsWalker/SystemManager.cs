@@ -1,20 +1,6 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Electrical;
-using GalriNex.ElementUtils.Collectors;
-using GalriNex.MEP.MEPElementPropertyModel.Pipe;
-using GalriNex.MEP.MEPElementPropertyModel.Fitting;
-using GalriNex.MEP.MEPElementPropertyModel.Duct;
-using GalriNex.MEP.MEPElementPropertyModel.Terminal;
-using GalriNex.MEP.MEPElementPropertyModel.Structure;
-using GalriNex.MEP.MEPSystem.CalculationParameters;
-using GalriNex.MEP.MEPSystem;
 using GalriNex.Utilities;
-using Tallenex.Hvac.HydraulicSystem.HydraulicalCalculation;
-using Tallenex.Hvac.PressureLoss;
-using GalriNex.Module.Revit.PropertyBox;
-using Tallenex.Hvac.HydraulicElementProperty;
 
 namespace Tallenex.RevitUE.Extentions.MEP.CompleteSystemElementsWalker
 {
