@@ -112,6 +112,15 @@ namespace Tests
             Assert.Contains("<SK>3</SK>", xml);
             Assert.Contains("<int>42</int>", xml);
             Assert.False(string.IsNullOrEmpty(Localization.GetString("message055")));
+
+            // A type without a parameterless constructor takes the error path; with no display here
+            // the error box itself may throw, but the serializer's error must not escape.
+            var unsupported = new TreeNodeTagInfo(new ElementId(1), new ElementId(2), null);
+            string fileName = Path.Combine(Path.GetTempPath(), "unsupported.xml");
+            Assert.IsNotType<System.InvalidOperationException>(Record.Exception(() => Serializer.SerializeXml(unsupported)));
+            Assert.IsNotType<System.InvalidOperationException>(Record.Exception(() => Serializer.SerializeXml(unsupported, fileName)));
+            Assert.True(GlobalErrorHandler.LastSerializationError);
+            Assert.False(File.Exists(fileName));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using Tallenex.Mui;
 using GalriNex.Utilities.SerializationUtils;
@@ -27,7 +26,7 @@ namespace Tallenex.RevitUE.Extentions.Utilities
                 // NullReferenceException here, which this catch does not handle.
                 xmlSerializer = new XmlSerializer(oSerializationObject.GetType());
             }
-            catch (ExternalException)
+            catch (InvalidOperationException)
             {
                 // Record the failure before showing the message, so the error state is already set
                 // while the modal box is open.
@@ -51,7 +50,7 @@ namespace Tallenex.RevitUE.Extentions.Utilities
             {
                 xmlSerializer = new XmlSerializer(oSerializationObject.GetType());
             }
-            catch (ExternalException)
+            catch (InvalidOperationException)
             {
                 GlobalErrorHandler.SetLastSerializationError();
                 MessageBoxUtilities.ShowTextError(Localization.GetString("message055"));
