@@ -37,8 +37,7 @@ namespace GalriNex.DebugUtilities
         public static long GetCurrentProcessPrivateMemorySize64()
         {
             // Sampled when called, so comparing two calls shows growth between them.
-            Int64 MemoryAfterExecution = Process.GetCurrentProcess().PrivateMemorySize64;
-            return MemoryAfterExecution;
+            return Process.GetCurrentProcess().PrivateMemorySize64;
         }
     }
 }
